@@ -1,0 +1,12 @@
+namespace VelreRen.SmartBrowser.Mui
+{
+    /// <summary>
+    /// Has no state or behaviour; its constructor does nothing.
+    /// </summary>
+    public class SmartBrowserMuiHack
+    {
+        public SmartBrowserMuiHack()
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows;
+using MessageBoxEx;
+using VelreRen.CollectionExtensions;
+using VelreRen.CommonControls.LoadFamilies.Models;
+using VelreRen.CommonControls.PersonalLibrary;
+
+namespace VelreRen.CommonControls.LoadFamilies;
+
+/// <summary>
+/// Logique d'interaction pour MultiSelectItemsWithButtonControl.xaml
+/// </summary>
+public partial class MultiSelectItemsWithButtonControl
+{
+    public MultiSelectItemsWithButtonControl()
+    {
+        // Loads the XAML, and dgPersonalLibrary is null until this call returns, so use it only
+        // afterwards.
+        InitializeComponent();
+
+    }
+}
