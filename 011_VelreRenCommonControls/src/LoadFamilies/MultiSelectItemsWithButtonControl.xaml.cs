@@ -1,8 +1,4 @@
 using System.Windows;
-using MessageBoxEx;
-using VelreRen.CollectionExtensions;
-using VelreRen.CommonControls.LoadFamilies.Models;
-using VelreRen.CommonControls.PersonalLibrary;
 
 namespace VelreRen.CommonControls.LoadFamilies;
 

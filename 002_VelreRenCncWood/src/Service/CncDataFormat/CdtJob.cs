@@ -1,10 +1,6 @@
-using VelreRen.CncWood.Service.GenerateBtls.Wood_BTLx.Exceptions;
 using System.Collections.Generic;
 using VelreRen.Geometry;
-using System.Troubleshooting;
 
-using Autodesk.Revit.UI;
-using System.Modeling;
 
 namespace VelreRen.CncWood.Service.CncDataFormat
 {

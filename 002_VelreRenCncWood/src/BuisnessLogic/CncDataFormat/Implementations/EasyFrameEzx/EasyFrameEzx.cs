@@ -1,7 +1,5 @@
-using VelreRen.CncWood.BuisnessLogic.EasyFrameEzfFormat;
 using VelreRen.CncWood.Utilities;
 using VelreRen.ElementUtils;
-using VelreRen.RevitModel;
 using Autodesk.Revit.DB;
 using EasyFrameEzf;
 using System;

@@ -1,11 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
-using VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using Ac.Mui.Views;
-using VelreRen.Common.Services;
-using VelreRen.Repository;
-using VelreRen.Repository.Bim360;
 
 namespace VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
 
 namespace VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

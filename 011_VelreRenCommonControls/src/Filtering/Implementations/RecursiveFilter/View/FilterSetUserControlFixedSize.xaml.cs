@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
-using VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
 
 namespace VelreRen.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

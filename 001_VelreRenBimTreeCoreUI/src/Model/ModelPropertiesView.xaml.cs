@@ -1,0 +1,7 @@
+namespace VelreRen.BimTreeCore.UI.Model {
+    public partial class ModelPropertiesView {
+        public ModelPropertiesView() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace VelreRen.BimTreeCore.UI.ParametersSelection {
+    public partial class AddRemoveItemsControlView {
+        public AddRemoveItemsControlView() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace VelreRen.CncWood.ExporterConfiguration;
+
+public class FrameAnalyzerConfiguration
+{
+}

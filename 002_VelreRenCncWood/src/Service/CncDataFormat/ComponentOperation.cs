@@ -1,0 +1,5 @@
+namespace VelreRen.CncWood.Service.CncDataFormat;
+
+public class ComponentOperation
+{
+}

@@ -1,0 +1,5 @@
+namespace VelreRen.CompoundStructureExtensions.Classes;
+
+public class CompoundStructureLayerInfo
+{
+}

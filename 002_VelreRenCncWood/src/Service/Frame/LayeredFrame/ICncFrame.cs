@@ -1,0 +1,5 @@
+namespace VelreRen.CncWood.Service.Frame.LayeredFrame;
+
+public interface ICncFrame
+{
+}

@@ -1,0 +1,5 @@
+namespace VelreRen.Revit.FramingExtensions4D.Classes.Selection;
+
+public class WallAndFrames
+{
+}

@@ -1,0 +1,7 @@
+namespace VelreRen.Revit.ExcelReader.Utils
+{
+    internal interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace VelreRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

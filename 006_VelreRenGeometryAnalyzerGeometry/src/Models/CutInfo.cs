@@ -1,0 +1,5 @@
+namespace VelreRen.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

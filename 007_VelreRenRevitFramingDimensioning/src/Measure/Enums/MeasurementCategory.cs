@@ -1,0 +1,7 @@
+namespace VelreRen.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Straight,
+    Sloped
+}
