@@ -68,10 +68,12 @@ public class CncWoodTests
             PlanviewPoints = { new EzfPoint2d { X = 1, Y = 2 } } };
         var plate = new Part { PartUniqueId = "b", PartId = "P1", CutMe = false };
         var document = new Document();
+        var batch = BatchOf(stud, plate);
+        batch.Jobs.Add(new Job { JobName = "Job 8", Bundles = { new Bundle { BuildingComponents = { new BuildingComponent { Parts = { new Part() } } } } } });
 
-        var data = Ezx.CreateEzxFromEzfBatch(BatchOf(stud, plate), new List<EasyFramePartElementWrapper> { Wrap(stud, document, new Parameter(0.0209)) });
+        var data = Ezx.CreateEzxFromEzfBatch(batch, new List<EasyFramePartElementWrapper> { Wrap(stud, document, new Parameter(0.0209)) });
 
-        Assert.Equal(2, data.ArrayOfEzxPart.Count);
+        Assert.Equal(new[] { "Job 7", "Job 7", "Job 8" }, data.ArrayOfEzxPart.Select(part => part.JobName));
         var first = data.ArrayOfEzxPart[0];
         Assert.Equal(("Job 7", "Bundle A", "Wall 1", "C24", "Stud"), (first.JobName, first.PackageName, first.StructureName, first.MaterialName, first.PartTypeName));
         Assert.Equal((2.0, 1.0), (first.PlanviewPoints[0].Y, first.PlanviewPoints[0].X));

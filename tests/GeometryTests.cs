@@ -18,9 +18,9 @@ public class GeometryTests
     public void ParallelAndOppositeLinesAreEqualAndHashAlike()
     {
         var comparer = new ParallelLinesDirectionEqualityComparer();
-        var line = LineOf(0, 0, 0, 1, 2, 0);
-        var parallel = LineOf(5, 5, 5, 7, 9, 5);
-        var opposite = LineOf(3, 4, 0, 2, 2, 0);
+        var line = LineOf(0, 0, 0, 1, 2, 3);
+        var parallel = LineOf(5, 5, 5, 7, 9, 11);
+        var opposite = LineOf(3, 4, 5, 2, 2, 2);
 
         Assert.True(comparer.Equals(line, parallel));
         Assert.True(comparer.Equals(line, opposite));
