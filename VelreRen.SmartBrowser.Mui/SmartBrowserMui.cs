@@ -14,7 +14,7 @@ namespace VelreRen.SmartBrowser.Mui
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetString(string mlCode, string defaultValue = "")
         {
-            return Ac.Mui.Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, (string)null, false, false);
+            return Ac.Mui.Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace VelreRen.SmartBrowser.Mui
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetString(string name, object[] arguments)
         {
-            return Ac.Mui.Localization.GetString(Assembly.GetCallingAssembly(), name, arguments, (string)null, (string)null, false, false);
+            return Ac.Mui.Localization.GetString(Assembly.GetCallingAssembly(), name, arguments, null, null, false, false);
         }
 
         public static void SetControlsText(Control container)
