@@ -9,20 +9,20 @@ using VelreRen.Wpf.Styles;
 namespace VelreRen.Wpf.Preload;
 
 /// <summary>
-/// Each object exists only to force its assembly to load, so the variables are never read; dropping
-/// one reintroduces that library's first-use delay.
+/// Each object is created only to force its assembly to load and is never used; dropping one
+/// reintroduces that library's first-use delay.
 /// </summary>
 public static class Preloader {
     public static void Load() {
-        var b01 = new Extensions.WpfStylesPreload();
-        var b02 = new Styles.WpfStylesPreload();
-        var b03 = new Controls.Preload();
-        var b04 = new Common.Preload();
+        new Extensions.WpfStylesPreload();
+        new Styles.WpfStylesPreload();
+        new Controls.Preload();
+        new Common.Preload();
         // No preload type is used for these; constructing a control stands in for loading its
         // library.
-        var b05 = new IntegerUpDown();
-        var b06 = new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
-        var b08 = new HelpWindow.ToolTipModlessWindow.HelpItem();
-        var b14 = new PlaySoundAction();
+        new IntegerUpDown();
+        new TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
+        new HelpWindow.ToolTipModlessWindow.HelpItem();
+        new PlaySoundAction();
     }
 }
