@@ -14,7 +14,7 @@ namespace VelreRen.BimTreeCore.UI.Model {
             DataContext = bimModel;
             Closing += ViewClosing;
             Loaded += MainView_Loaded;
-            ( bimModel).Close += CloseView;
+            bimModel.Close += CloseView;
             InitializeComponent();
         }
 
@@ -35,8 +35,8 @@ namespace VelreRen.BimTreeCore.UI.Model {
             viewModel.CloseView( true );
         }
 
-        private void CloseView( bool b ) {
-            DialogResult = b;
+        private void CloseView( bool dialogResult ) {
+            DialogResult = dialogResult;
             ( (BimRepresenterModel) DataContext ).Close -= CloseView;
             Close();
         }

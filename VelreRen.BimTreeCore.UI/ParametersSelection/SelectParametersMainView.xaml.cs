@@ -32,9 +32,9 @@ namespace VelreRen.BimTreeCore.UI.ParametersSelection {
             viewModel.CloseView( true );
         }
 
-        public void CloseView( bool b ) {
+        public void CloseView( bool dialogResult ) {
             // Setting DialogResult throws unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ( (ViewModelBase) DataContext ).Close -= CloseView;
             Close();
         }

@@ -14,11 +14,11 @@ public class JsonDeserializer<T>
 {
     public static T DeserializeJsonFromUrl(string url)
     {
-        using (var jsonObj = new WebClient())
+        using (var webClient = new WebClient())
         {
             // Download failures are not caught and propagate. Only parse errors below fall back to
             // default.
-            var bytes = jsonObj.DownloadData(url);
+            var bytes = webClient.DownloadData(url);
             // Always decoded as UTF-8, whatever charset the response declares.
             var json = Encoding.UTF8.GetString(bytes);
             try

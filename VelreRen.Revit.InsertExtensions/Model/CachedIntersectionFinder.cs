@@ -13,7 +13,7 @@ namespace VelreRen.Revit.InsertExtensions.Model
     /// </summary>
     public class CachedIntersectionFinder : IntersectionsFinder
     {
-        List<Tuple<Element, Transform, Line, XYZ, Line>> _cachedAroundElements;
+        List<Tuple<Element, Transform, Line, XYZ, Line>> _cachedIntersectingElements;
         List<Tuple<Element, Transform>> _cachedAroundElementsLight;
         
         public CachedIntersectionFinder(ElementHost elementHost, SDRule rule, IElementSearcher elementSearcher) : base(elementHost, rule, elementSearcher)
@@ -24,14 +24,14 @@ namespace VelreRen.Revit.InsertExtensions.Model
         {
             // Only the first call's arguments count; later calls with a different line, planes or
             // directions still get the first result.
-            if (_cachedAroundElements == null)
+            if (_cachedIntersectingElements == null)
             {
                 // ToList runs the base search once, and an empty result is kept and not searched
                 // again.
-                _cachedAroundElements = base.GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+                _cachedIntersectingElements = base.GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
             }
 
-            return _cachedAroundElements;
+            return _cachedIntersectingElements;
         }
 
         protected override IEnumerable<Tuple<Element, Transform>> GetIntersectingElementsLight()

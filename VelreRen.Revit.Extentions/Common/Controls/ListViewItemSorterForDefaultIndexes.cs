@@ -4,10 +4,10 @@ namespace VelreRen.Revit.Extentions.Common.Controls
 {
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
             // Sorts ascending by original position; a null row throws NullReferenceException.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }

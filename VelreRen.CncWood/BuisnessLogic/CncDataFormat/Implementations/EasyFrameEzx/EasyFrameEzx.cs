@@ -82,7 +82,7 @@ public class EasyFrameEzx
     /// </summary>
     public static EasyFrameData CreateEzxFromEzfBatch(Batch ezfBatch, List<EasyFramePartElementWrapper>? structuralElements)
     {
-        var ezDataInf = new EasyFrameData();
+        var ezxData = new EasyFrameData();
 
         foreach (Job job in ezfBatch.Jobs)
         {
@@ -100,10 +100,10 @@ public class EasyFrameEzx
                             MaterialName = ezfPart.Material,
                             PartTypeName = ezfPart.PartTypeName,
                             ElevationPoints = ezfPart.ElevationPoints
-                                .Select(pp => new EzxPoint2d { X = pp.X, Y = pp.Y })
+                                .Select(point => new EzxPoint2d { X = point.X, Y = point.Y })
                                 .ToList(),
                             PlanviewPoints = ezfPart.PlanviewPoints
-                                .Select(pp => new EzxPoint2d { X = pp.X, Y = pp.Y })
+                                .Select(point => new EzxPoint2d { X = point.X, Y = point.Y })
                                 .ToList()
                         };
 
@@ -138,16 +138,16 @@ public class EasyFrameEzx
 
 
 
-                        ezDataInf.ArrayOfEzxPart.Add(ezxPart);
+                        ezxData.ArrayOfEzxPart.Add(ezxPart);
                     }
                 }
             }
         }
 
         // This is set after the loop, so it is filled even when the batch has no parts.
-        ezDataInf.EzxParameters.SourceApplication = $"{CurrentPackage.Component.DisplayName} {CurrentPackage.Component.DisplayVersion}";
+        ezxData.EzxParameters.SourceApplication = $"{CurrentPackage.Component.DisplayName} {CurrentPackage.Component.DisplayVersion}";
 
         
-        return ezDataInf;
+        return ezxData;
     }
 }
