@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Globalization;
 using System.Reflection;
 using System.Resources;
@@ -14,6 +15,8 @@ namespace Ac.Mui
     {
         public static string Language { get; set; } = "en";
 
+        private static readonly ConcurrentDictionary<Assembly, ResourceManager> ResourceManagers = new();
+
         /// <summary>
         /// A null language means Language. The two flags are taken and not used.
         /// </summary>
@@ -21,7 +24,7 @@ namespace Ac.Mui
         {
             try
             {
-                var resources = new ResourceManager(assembly.GetName().Name + ".Strings", assembly);
+                var resources = ResourceManagers.GetOrAdd(assembly, key => new ResourceManager(key.GetName().Name + ".Strings", key));
                 return resources.GetString(mlCode, CultureInfo.GetCultureInfo(language ?? Language)) ?? defaultValue;
             }
             catch (MissingManifestResourceException)
